@@ -106,7 +106,7 @@ public partial class Form1 : System.Windows.Forms.Form
             this.regulatorEnableLDO2.Margin = new System.Windows.Forms.Padding(0);
             this.regulatorEnableLDO2.Name = "regulatorEnableLDO2";
             this.regulatorEnableLDO2.Size = new System.Drawing.Size(211, 83);
-            this.regulatorEnableLDO2.State = RegulatorEnable.eRegulatorEnableState.Off;
+            this.regulatorEnableLDO2.State = RegulatorEnable.RegulatorEnableState.Off;
             this.regulatorEnableLDO2.TabIndex = 66;
             this.regulatorEnableLDO2.TitleText = "LDO 2 Enable";
             this.regulatorEnableLDO2.StateChanged += new System.EventHandler(this.regulatorEnable_StateChanged);
@@ -215,7 +215,7 @@ public partial class Form1 : System.Windows.Forms.Form
             this.regulatorEnableLDO1.Margin = new System.Windows.Forms.Padding(0);
             this.regulatorEnableLDO1.Name = "regulatorEnableLDO1";
             this.regulatorEnableLDO1.Size = new System.Drawing.Size(211, 83);
-            this.regulatorEnableLDO1.State = RegulatorEnable.eRegulatorEnableState.Off;
+            this.regulatorEnableLDO1.State = RegulatorEnable.RegulatorEnableState.Off;
             this.regulatorEnableLDO1.TabIndex = 64;
             this.regulatorEnableLDO1.TitleText = "LDO 1 Enable";
             this.regulatorEnableLDO1.StateChanged += new System.EventHandler(this.regulatorEnable_StateChanged);
@@ -324,7 +324,7 @@ public partial class Form1 : System.Windows.Forms.Form
             this.regulatorEnableLDO3.Margin = new System.Windows.Forms.Padding(0);
             this.regulatorEnableLDO3.Name = "regulatorEnableLDO3";
             this.regulatorEnableLDO3.Size = new System.Drawing.Size(211, 83);
-            this.regulatorEnableLDO3.State = RegulatorEnable.eRegulatorEnableState.Off;
+            this.regulatorEnableLDO3.State = RegulatorEnable.RegulatorEnableState.Off;
             this.regulatorEnableLDO3.TabIndex = 70;
             this.regulatorEnableLDO3.TitleText = "LDO 3 Enable";
             this.regulatorEnableLDO3.StateChanged += new System.EventHandler(this.regulatorEnable_StateChanged);

@@ -307,7 +307,7 @@ namespace MAX14745EVKit
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (!pollingEnabledToolStripMenuItem.Checked && !_userDisconnected)
+            if (pollingEnabledToolStripMenuItem.Checked && !_userDisconnected)
             {
                 if (formMoving)
                     return;
@@ -347,6 +347,8 @@ namespace MAX14745EVKit
 
         private void connectToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            _userDisconnected = false;
+
             if (!_i2cBridgeConnected)
             {
                 I2CBridgeSetup();
