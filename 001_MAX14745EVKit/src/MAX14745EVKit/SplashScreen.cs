@@ -57,12 +57,13 @@ namespace MAX14745EVKit
          }
 
         /// <summary>
-        /// Hides rather than closes, so the same instance can be shown again.
+        /// Ends the dialog rather than closing it, so the same instance can be shown again. Hide()
+        /// alone leaves the owner window disabled under Mono.
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
             timer.Stop();
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -81,7 +82,7 @@ namespace MAX14745EVKit
 
         private void btn_OK_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
     }
 }
