@@ -192,7 +192,19 @@ namespace Welrevex.DALMEVEL.Stm32
             outReport[1] = (byte)portID;
             outReport[2] = (byte)pinID;
 
-            return false;
+            hidWrite();
+            hidRead();
+
+            // Laid out like the write reply: status in byte 1, port and pin echoed in bytes 2 and
+            // 3, and the pin's state in byte 4.
+            if ((inReport[0] == outReport[0]) && (inReport[1] == 0x00) && (inReport[2] == outReport[1]) && (inReport[3] == outReport[2]))
+            {
+                return inReport[4] == (byte)GpioPinState.High;
+            }
+            else
+            {
+                return false;
+            }
         }
 
         /// <summary>
@@ -260,7 +272,7 @@ namespace Welrevex.DALMEVEL.Stm32
                 return false;
             }
 
-            if (inReport[0] == CmdI2CConfig && inReport[1] == 0x00 && inReport[2] == outReport[1] && inReport[3] == outReport[2])
+            if (inReport[0] == CmdI2CWrite && inReport[1] == 0x00 && inReport[2] == outReport[1] && inReport[3] == outReport[2])
             {
                 return true;
             }
