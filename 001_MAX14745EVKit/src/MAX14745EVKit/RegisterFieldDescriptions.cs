@@ -4,7 +4,6 @@ namespace MAX14745EVKit {
     using System.Windows.Forms;
     using HidSharp;
     using Welrevex.DALMEVEL.Stm32;
-    using Welrevex.Max300xx.Usb2PMB_NET;
     using RegulatorEnable;
     using System.Management;
 
