@@ -413,6 +413,11 @@ namespace MAX14745EVKit
 
         private void dgv_Registers_CurrentCellChanged(object sender, EventArgs e)
         {
+            // Mono raises this with no current row while it creates the grid's window; throwing
+            // there empties the register list.
+            if (dgv_Registers.CurrentRow == null)
+                return;
+
             UpdateRegisterDescription();
 
             int selectedIndex = dgv_Registers.CurrentRow.Index;
