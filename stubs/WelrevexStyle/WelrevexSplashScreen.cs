@@ -13,7 +13,7 @@ namespace WelrevexStyle
         private readonly Label versionLabel = new Label { Location = new Point(34, 120), AutoSize = true };
         private readonly Label copyrightLabel = new Label { Location = new Point(34, 210), AutoSize = true };
         private readonly Label nonWelrevexCopyrightLabel = new Label { Location = new Point(34, 232), AutoSize = true };
-        private readonly PictureBox iconBox = new PictureBox { Location = new Point(320, 16), Size = new Size(64, 64), SizeMode = PictureBoxSizeMode.Zoom };
+        private readonly PictureBox iconBox = new PictureBox { Location = new Point(336, 12), Size = new Size(48, 44), SizeMode = PictureBoxSizeMode.Zoom };
         private readonly LinkLabel link = new LinkLabel { Location = new Point(34, 150), AutoSize = true, Text = "www.example.com" };
         private readonly CheckBox dontShowAgain = new CheckBox { Location = new Point(34, 274), AutoSize = true, Text = "Don't show this again" };
 
