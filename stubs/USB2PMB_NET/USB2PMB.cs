@@ -112,29 +112,24 @@ namespace USB2PMB_NET
             if (!IsOpen)
                 return PMB_STATUS.PMB_COMM_FAIL;
 
-            lock (bus)
+            bool acked = false;
+            foreach (KeyValuePair<Step, byte> step in queued)
             {
-                bool acked = false;
-                foreach (KeyValuePair<Step, byte> step in queued)
+                switch (step.Key)
                 {
-                    switch (step.Key)
-                    {
-                        case Step.Start:
-                            bus.Reset();
-                            break;
-                        case Step.SendByte:
-                            acked = bus.Send(step.Value);
-                            break;
-                        case Step.CheckAck:
-                            reply.Add(acked ? (byte)0 : (byte)1);
-                            break;
-                        case Step.ReadByte:
-                            reply.Add(bus.Read());
-                            break;
-                        case Step.Stop:
-                            bus.Reset();
-                            break;
-                    }
+                    case Step.Start:
+                    case Step.Stop:
+                        bus.Reset();
+                        break;
+                    case Step.SendByte:
+                        acked = bus.Send(step.Value);
+                        break;
+                    case Step.CheckAck:
+                        reply.Add(acked ? (byte)0 : (byte)1);
+                        break;
+                    case Step.ReadByte:
+                        reply.Add(bus.Read());
+                        break;
                 }
             }
             return PMB_STATUS.PMB_SUCCESS;
