@@ -1,9 +1,9 @@
 // Stand-in for the USB2PMB ("Munich") adapter's driver and the board behind it, which can't be
 // had here. One adapter is attached; its I2C steps queue up until PMB_Write runs them on a
 // simulated bus shared by every instance: the PMIC at 0x50 and the fuel gauge at 0x6C (256-byte
-// register files with an auto-incrementing pointer, all 0 at start) and a one-byte GPIO expander
-// at 0xD0. Each I2C_Check_ACK adds one reply byte (bit 0 set = not acknowledged) and each
-// I2C_ReadByte the byte read.
+// register files with an auto-incrementing pointer, all 0 at start but the PMIC's 0x11) and a
+// one-byte GPIO expander at 0xD0. Each I2C_Check_ACK adds one reply byte (bit 0 set = not
+// acknowledged) and each I2C_ReadByte the byte read.
 using System;
 using System.Collections.Generic;
 
@@ -162,6 +162,12 @@ namespace USB2PMB_NET
             private byte? address;
             private bool addressed;
             private bool pointerSet;
+
+            public Bus()
+            {
+                // Buck1ISet and Buck2ISet power up at code 2 (50 mA): codes 0 and 1 are reserved.
+                registerFiles[0x50][0x11] = 0x22;
+            }
 
             public void Reset()
             {

@@ -11,8 +11,8 @@ namespace MAX14745EVKit.Tests
             using (EvKit kit = new EvKit().Connected())
             {
                 kit.SetRegister(0x0E, 0x80);  // Buck1LowEMI, kept by the voltage
-                kit.SetRegister(0x11, 0x52);  // Buck2ISet, kept by Buck1's current
                 kit.ShowTab("tabPageBuck1");
+                Assert.Equal("50mA", kit.Get<TextBox>("textBoxBuck1Current").Text);
 
                 kit.Get<TrackBar>("welrevexTrackBarBuck1Voltage").Value = 20;
                 Assert.Equal("1.3V", kit.Get<TextBox>("textBoxBuck1Voltage").Text);
@@ -22,7 +22,7 @@ namespace MAX14745EVKit.Tests
                 kit.Get<TrackBar>("welrevexTrackBarBuck1Current").Value = 12;
                 Assert.Equal("300mA", kit.Get<TextBox>("textBoxBuck1Current").Text);
                 kit.Press("welrevexBtnBuck1Current");
-                Assert.Equal(0x5C, kit.Register(0x11));
+                Assert.Equal(0x2C, kit.Register(0x11));  // Buck2ISet kept
 
                 RegulatorEnableTests.Pick(kit.Get<RegulatorEnable.RegulatorEnable>("regulatorEnableBuck1"), "welrevexRadioBtnEn");
                 Assert.Equal(0x08, kit.Register(0x0D));
@@ -41,6 +41,8 @@ namespace MAX14745EVKit.Tests
         {
             using (EvKit kit = new EvKit().Connected())
             {
+                kit.ShowTab("tabPageBuck2");
+                Assert.Equal("50mA", kit.Get<TextBox>("textBoxBuck2Current").Text);
                 kit.SetRegister(0x0F, 0x18);  // Buck2En = 3, enabled by MPC1
                 kit.SetRegister(0x10, 0x8A);  // Buck2LowEMI, Buck2VSet = 10
                 kit.SetRegister(0x11, 0x93);  // Buck2ISet = 9
@@ -48,7 +50,6 @@ namespace MAX14745EVKit.Tests
                 kit.SetRegister(0x04, 0x08);  // ThrmBk2
                 kit.SetRegister(0x08, 0x08);  // ThrmBk2IntM
                 kit.SetRegister(0x06, 0x08);  // ThrmBk2Int raised
-                kit.ShowTab("tabPageBuck2");
                 kit.Press("welrevexButton7");
 
                 Assert.Equal(3, kit.Get<RegulatorEnable.RegulatorEnable>("regulatorEnableBuck2").State);

@@ -72,13 +72,16 @@ namespace MAX14745EVKit.Tests
         public I2C Bus => Get<I2C>("_i2C");
 
         /// <summary>
-        /// Options > Debug > Use Munich, then Device > Connect, with the PMIC's registers cleared.
+        /// Options > Debug > Use Munich, then Device > Connect, with the PMIC's registers put back
+        /// as it powers up: 0, but for Buck1ISet and Buck2ISet at code 2 in 0x11.
         /// </summary>
         public EvKit Connected()
         {
             Menu("useMunichToolStripMenuItem");
             Menu("connectToolStripMenuItem");
-            Bus.i2c_Write_Munich(Pmic, 0x00, new byte[0x20]);
+            byte[] powerUp = new byte[0x20];
+            powerUp[0x11] = 0x22;
+            Bus.i2c_Write_Munich(Pmic, 0x00, powerUp);
             return this;
         }
 

@@ -294,7 +294,7 @@ namespace MAX14745EVKit
             this.textBoxBuck1Current.ReadOnly = true;
             this.textBoxBuck1Current.Size = new System.Drawing.Size(63, 23);
             this.textBoxBuck1Current.TabIndex = 32;
-            this.textBoxBuck1Current.Text = "100mA";
+            this.textBoxBuck1Current.Text = "50mA";
             this.textBoxBuck1Current.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label19
@@ -705,7 +705,7 @@ namespace MAX14745EVKit
             this.textBoxBuck2Current.ReadOnly = true;
             this.textBoxBuck2Current.Size = new System.Drawing.Size(63, 23);
             this.textBoxBuck2Current.TabIndex = 32;
-            this.textBoxBuck2Current.Text = "100mA";
+            this.textBoxBuck2Current.Text = "50mA";
             this.textBoxBuck2Current.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label22
