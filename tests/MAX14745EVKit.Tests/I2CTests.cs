@@ -36,7 +36,7 @@ namespace MAX14745EVKit.Tests
         }
 
         [Fact]
-        public void I2C_OpWriteSendsDataThenOpcodeAndOpReadReadsSixBytes()
+        public void I2C_OpWriteSendsOpcodeAndDataAndOpReadReadsSixBytes()
         {
             I2C i2c = Munich();
             bool ack;

@@ -284,13 +284,13 @@ namespace MAX14745EVKit
         }
 
         /// <summary>
-        /// Data goes to DataOut before the opcode is written to DataOutOp. The byte[] overload
-        /// sends all data bytes in one transaction.
+        /// The opcode is written to DataOutOp before the data goes to DataOut, so the data reaches
+        /// the new op. The byte[] overload sends all data bytes in one transaction.
         /// </summary>
         public void op_Write(byte slaveAddr, byte opCode, byte[] data)
         {
-            i2c_Write(slaveAddr, DataOutAddr, data);
             i2c_Write(slaveAddr, DataOutOpAddr, opCode);
+            i2c_Write(slaveAddr, DataOutAddr, data);
             Console.WriteLine("OpWrite -- Slave: 0x" + slaveAddr.ToString("X") + " Op: 0x" + opCode.ToString("X") + " Data(hex): { " + BitConverter.ToString(data) + " }");
         }
 
