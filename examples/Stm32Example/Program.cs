@@ -14,7 +14,7 @@ namespace Stm32Example
         {
             Stm32Interface bridge = new Stm32Interface();
             Console.WriteLine("DeviceConnect: " + bridge.DeviceConnect(new Stm32Board()));
-            Console.WriteLine("Version string: " + bridge.GetEmbAppVersionString().TrimEnd('\0'));
+            Console.WriteLine("Version string: " + bridge.GetEmbAppVersionString());
             FWVersion version = bridge.GetEmbAppVersionNumber();
             Console.WriteLine("Version number: " + version.Major + "." + version.Minor + "." + version.Inc);
 

@@ -1,7 +1,8 @@
 // Stand-in for the HID bridge board (a device that can't be had here). It is a HidSharp
 // HidDevice whose stream answers each report the way Stm32Interface reads it: the board's own
 // version, GPIO pins that keep the state written, and an I2C bus with a 256-byte register file
-// at address 0x50. An address where no device answers gets the NACK status.
+// at address 0x50, on its one I2C block (One). An address where no device answers gets the NACK
+// status, and a command for another block the not-supported status.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -22,7 +23,9 @@ namespace HidBridgeBoard
         private const byte CmdGpioRead = 0x33;
         private const byte StatusSuccess = 0x00;
         private const byte StatusFailure = 0x01;
+        private const byte StatusI2CNotSupported = 0x12;
         private const byte StatusNack = 0x15;
+        private const byte I2CBlock = 0x01;
         private const byte RegisterFileAddress = 0x50;
 
         private static readonly byte[] VersionNumber = { 2, 1, 7 };
@@ -89,7 +92,7 @@ namespace HidBridgeBoard
                 case CmdI2CWrite:
                     // hwBlock, device, start register, count, then the data.
                     Array.Copy(report, 1, reply, 2, 2);
-                    reply[1] = Addressed(report[2]);
+                    reply[1] = Addressed(report[1], report[2]);
                     if (reply[1] == StatusSuccess)
                     {
                         registerPointer = report[3];
@@ -100,7 +103,7 @@ namespace HidBridgeBoard
                 case CmdI2CReadReg:
                     // hwBlock, device, start register and count are echoed; data from byte 6.
                     Array.Copy(report, 1, reply, 2, 4);
-                    reply[1] = Addressed(report[2]);
+                    reply[1] = Addressed(report[1], report[2]);
                     if (reply[1] == StatusSuccess)
                     {
                         registerPointer = report[3];
@@ -110,7 +113,7 @@ namespace HidBridgeBoard
                 case CmdI2CRead:
                     // hwBlock, device and count are echoed; data from byte 5, from the pointer.
                     Array.Copy(report, 1, reply, 2, 3);
-                    reply[1] = Addressed(report[2]);
+                    reply[1] = Addressed(report[1], report[2]);
                     if (reply[1] == StatusSuccess)
                         ReadRegisters(reply, 5, report[3]);
                     break;
@@ -123,7 +126,8 @@ namespace HidBridgeBoard
 
         private static int Pin(byte port, byte pin) => (port << 8) | pin;
 
-        private static byte Addressed(byte deviceAddress) => deviceAddress == RegisterFileAddress ? StatusSuccess : StatusNack;
+        private static byte Addressed(byte hwBlock, byte deviceAddress) =>
+            hwBlock != I2CBlock ? StatusI2CNotSupported : deviceAddress == RegisterFileAddress ? StatusSuccess : StatusNack;
 
         private void ReadRegisters(byte[] reply, int offset, int count)
         {

@@ -20,7 +20,7 @@ namespace MAX14745EVKit.Tests
         public void Stm32_ReadsTheVersionStringAndNumber()
         {
             Stm32Interface bridge = Connected();
-            Assert.Equal("Bridge board stand-in 2.1.7\0", bridge.GetEmbAppVersionString());
+            Assert.Equal("Bridge board stand-in 2.1.7", bridge.GetEmbAppVersionString());
             FWVersion version = bridge.GetEmbAppVersionNumber();
             Assert.Equal(new byte[] { 2, 1, 7 }, new[] { version.Major, version.Minor, version.Inc });
         }
@@ -59,7 +59,7 @@ namespace MAX14745EVKit.Tests
         }
 
         [Fact]
-        public void Stm32_AnAbsentDeviceIsNotAcknowledged()
+        public void Stm32_AnAbsentDeviceOrAnErrorStatusIsNotAcknowledged()
         {
             Stm32Interface bridge = Connected();
             bool ack;
@@ -68,6 +68,9 @@ namespace MAX14745EVKit.Tests
             bridge.I2CReadReg(HardwareBlockID.One, 0x3A, 0x00, false, out ack);
             Assert.False(ack);
             Assert.False(bridge.I2CWriteReg(HardwareBlockID.One, 0x3A, 0x00, 0x01));
+            // The board has no second I2C block: an error status other than NACK.
+            bridge.I2CReadReg(HardwareBlockID.Two, 0x50, 0x00, true, out ack);
+            Assert.False(ack);
         }
     }
 }

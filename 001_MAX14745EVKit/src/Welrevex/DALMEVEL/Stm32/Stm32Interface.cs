@@ -102,13 +102,13 @@ namespace Welrevex.DALMEVEL.Stm32
             if (inReport[0] == outReport[0] && inReport[1] == outReport[1])
             {
                 // Copies up to the first zero byte. For example, the reply bytes 2..4 "1.2",0
-                // produce "1.2\0", because the loop appends the terminator before it breaks.
+                // produce "1.2"; the terminator is not appended.
                 for (int index = 2; index < (HidPacketLength - 2); index++)
                 {
-                    fw_version += ((char)inReport[index]).ToString();
-
                     if (inReport[index] == 0)
                         break;
+
+                    fw_version += ((char)inReport[index]).ToString();
                 }
                 return fw_version;
             }
@@ -351,9 +351,9 @@ namespace Welrevex.DALMEVEL.Stm32
                     return outputData;
                 }
             }
-            // Reached only when the echo check failed. ack then reflects whatever status byte the
-            // last reply held.
-            ack = (inReport[1] == StatusNack) ? false : true;
+            // Reached only when the echo check failed: a NACK, another error status or a wrong
+            // echo, so the read is not acknowledged.
+            ack = false;
             return outputData;
         }
 
