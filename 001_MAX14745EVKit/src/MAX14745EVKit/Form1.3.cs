@@ -113,9 +113,9 @@ namespace MAX14745EVKit
             dgv_LDO.Rows.Add("ThrmLDO3", false, "LDO3 not in Thermal Off mode.");
 
             dgv_Charger.Rows.Add("ChgStat", false, "Charger off");
-            dgv_Charger.Rows.Add("ChgThrmReg", false, "Charger and input current limiter is in normal operating mode.");
-            dgv_Charger.Rows.Add("ChgThrmSd", false, "Charger running in thermal regulation mode. Charging current is being reduced.");
-            dgv_Charger.Rows.Add("ChgTmo", false, "Charger has reached a time-out condition.");
+            dgv_Charger.Rows.Add("ChgThrmReg", false, "Charger is functioning normally, or disabled.");
+            dgv_Charger.Rows.Add("ChgThrmSd", false, "Charger and input current limiter is in normal operating mode.");
+            dgv_Charger.Rows.Add("ChgTmo", false, "Charger is running normally, or disabled.");
         }
 
         private void CheckDPI()

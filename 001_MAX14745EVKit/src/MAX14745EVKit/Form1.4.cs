@@ -389,15 +389,15 @@ namespace MAX14745EVKit
         private void ReadVisibleInterrupts()
         {
             byte valueToUpdate;
-            // Starts at 0x00, so a first row bound to register 0x00 is never read and is tested
-            // against 0.
-            byte lastReg = 0x00;
+            // Starts at no register, so the first row is always read; the cached value is kept
+            // with it across grids.
+            int lastReg = -1;
+            byte interruptValue = 0x00;
 
             foreach (Control CurrentPage in ((TabControl)welrevexTabControl).SelectedTab.Controls)
             {
                 foreach (DataGridView dataGridView in CurrentPage.Controls.OfType<DataGridView>())
                 {
-                    byte interruptValue = 0x00;
                     for (int row = 0; row < dataGridView.RowCount; row++)
                     {
                         DataGridViewCell masterIntRegisterName = dataGridView[0, row];
@@ -413,7 +413,7 @@ namespace MAX14745EVKit
                             lastReg = bRegister;
                             _internalUpdate = true;
                             if (_maxConnected)
-                                masterIntRegisterName.Style.Font = valueToUpdate == 0 ? new Font("Arial", 11, FontStyle.Regular) : new Font("Arial", 11, FontStyle.Bold);
+                                masterIntRegisterName.Style.Font = valueToUpdate == 0 ? InterruptRegularFont : InterruptBoldFont;
                             _internalUpdate = false;
                         }
                     }

@@ -31,6 +31,11 @@ namespace MAX14745EVKit
         private Font RegularFont;
         private Font BoldFont;
         /// <summary>
+        /// The interrupt rows' name fonts, also created once and reused on every read.
+        /// </summary>
+        private readonly Font InterruptRegularFont = new Font("Arial", 11, FontStyle.Regular);
+        private readonly Font InterruptBoldFont = new Font("Arial", 11, FontStyle.Bold);
+        /// <summary>
         /// Major, minor and patch numbers of this tool's own version. They are not the board
         /// firmware or hardware IDs shown on the General tab.
         /// </summary>
