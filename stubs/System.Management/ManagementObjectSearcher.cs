@@ -19,7 +19,17 @@ namespace System.Management
         public object this[string propertyName] => properties[propertyName];
     }
 
-    public class ManagementObjectSearcher
+    /// <summary>
+    /// The ports found. Nothing unmanaged is held here, so Dispose has nothing to release.
+    /// </summary>
+    public class ManagementObjectCollection : List<ManagementBaseObject>, IDisposable
+    {
+        public void Dispose()
+        {
+        }
+    }
+
+    public class ManagementObjectSearcher : IDisposable
     {
         private const string SysClassTty = "/sys/class/tty";
         private readonly string queryString;
@@ -33,12 +43,12 @@ namespace System.Management
         /// "Select * From Win32_SerialPort": each tty whose device sits on a USB interface, with
         /// DeviceID "/dev/NAME" and PNPDeviceID "USB\VID_xxxx&amp;PID_yyyy\NAME".
         /// </summary>
-        public IEnumerable<ManagementBaseObject> Get()
+        public ManagementObjectCollection Get()
         {
             if (!string.Equals(queryString.Trim(), "Select * From Win32_SerialPort", StringComparison.OrdinalIgnoreCase))
                 throw new NotSupportedException(queryString);
 
-            List<ManagementBaseObject> ports = new List<ManagementBaseObject>();
+            ManagementObjectCollection ports = new ManagementObjectCollection();
             if (!Directory.Exists(SysClassTty))
                 return ports;
             foreach (string tty in Directory.GetDirectories(SysClassTty))
@@ -78,6 +88,10 @@ namespace System.Management
                     return dir.FullName;
             }
             return null;
+        }
+
+        public void Dispose()
+        {
         }
 
         [DllImport("libc")]

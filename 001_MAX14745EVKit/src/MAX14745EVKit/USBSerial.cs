@@ -192,14 +192,17 @@ namespace MAX14745EVKit
             Regex regex = new Regex(string.Format(@".VID_{0}.PID_{1}.", VID, PID), RegexOptions.IgnoreCase);
             List<string> comports = new List<string>();
 
-            var searcher = new ManagementObjectSearcher("Select * From Win32_SerialPort");
-            foreach (ManagementBaseObject port in searcher.Get())
+            using (var searcher = new ManagementObjectSearcher("Select * From Win32_SerialPort"))
+            using (ManagementObjectCollection ports = searcher.Get())
             {
-                string name = port["DeviceID"].ToString();
-                string PnPID = port["PNPDeviceID"].ToString();
-                if (regex.Match(PnPID).Success)
+                foreach (ManagementBaseObject port in ports)
                 {
-                    comports.Add(name);
+                    string name = port["DeviceID"].ToString();
+                    string PnPID = port["PNPDeviceID"].ToString();
+                    if (regex.Match(PnPID).Success)
+                    {
+                        comports.Add(name);
+                    }
                 }
             }
 
