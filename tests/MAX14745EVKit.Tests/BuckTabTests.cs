@@ -41,7 +41,9 @@ namespace MAX14745EVKit.Tests
         {
             using (EvKit kit = new EvKit().Connected())
             {
+                kit.SetRegister(0x10, 0x02);  // Buck2VSet = 2, where its track bar starts
                 kit.ShowTab("tabPageBuck2");
+                Assert.Equal("0.9V", kit.Get<TextBox>("textBoxBuck2Voltage").Text);
                 Assert.Equal("50mA", kit.Get<TextBox>("textBoxBuck2Current").Text);
                 kit.SetRegister(0x0F, 0x18);  // Buck2En = 3, enabled by MPC1
                 kit.SetRegister(0x10, 0x8A);  // Buck2LowEMI, Buck2VSet = 10

@@ -862,7 +862,7 @@ namespace MAX14745EVKit
             this.textBoxBuck2Voltage.ReadOnly = true;
             this.textBoxBuck2Voltage.Size = new System.Drawing.Size(63, 23);
             this.textBoxBuck2Voltage.TabIndex = 28;
-            this.textBoxBuck2Voltage.Text = "0.8V";
+            this.textBoxBuck2Voltage.Text = "0.9V";
             this.textBoxBuck2Voltage.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label25
