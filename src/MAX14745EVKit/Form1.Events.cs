@@ -316,7 +316,7 @@ namespace MAX14745EVKit
 
                 if (!_maxConnected)
                 {
-                    byte tmp = _i2C.i2c_Read((byte)0x50, (byte)0, out _maxConnected, out _i2cBridgeConnected);
+                    byte tmp = _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
                     UpdateConnectionStatusLabel();
 
                     if (!_maxConnected && !_i2cBridgeConnected)
@@ -354,7 +354,7 @@ namespace MAX14745EVKit
                 I2CBridgeSetup();
             }
 
-            byte tmp = _i2C.i2c_Read((byte)0x50, (byte)0, out _maxConnected, out _i2cBridgeConnected);
+            byte tmp = _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
             UpdateConnectionStatusLabel();
         }
 
@@ -364,7 +364,7 @@ namespace MAX14745EVKit
 
             CloseI2cBridge();
 
-            byte tmp = _i2C.i2c_Read((byte)0x50, (byte)0, out _maxConnected, out _i2cBridgeConnected);
+            byte tmp = _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
             UpdateConnectionStatusLabel();
         }
 
@@ -393,14 +393,14 @@ namespace MAX14745EVKit
             int selectedIndex = dgv_Registers.CurrentRow.Index;
 
             int address = RegMap[selectedIndex].RegAddr;
-            byte _i2cRead = _i2C.i2c_Read((byte)0x50, (byte)address, out _maxConnected);
+            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)address, out _maxConnected);
 
             for (int i = 0; i < RegMap.Length; ++i)
             {
                 int dgvIndex = i;
 
                 int regIndex = RegMap[dgvIndex].RegAddr;
-                byte regValue = _i2C.i2c_Read((byte)0x50, (byte)regIndex, out _maxConnected);
+                byte regValue = _i2C.i2c_Read(DeviceAddr, (byte)regIndex, out _maxConnected);
 
                 dgv_Registers[2, dgvIndex].Value = "0x" + regValue.ToString("X2");
             }
@@ -424,7 +424,7 @@ namespace MAX14745EVKit
             if (selectedIndex < RegMap.Length)
             {
                 int address = RegMap[selectedIndex].RegAddr;
-                byte _i2cRead = _i2C.i2c_Read((byte)0x50, (byte)address, out _maxConnected);
+                byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)address, out _maxConnected);
 
                 // show in hex
                 dgv_Registers[2, selectedIndex].Value = "0x" + _i2cRead.ToString("X2");
@@ -447,8 +447,8 @@ namespace MAX14745EVKit
             int selectedIndex = dgv_Registers.CurrentRow.Index;
             int address = RegMap[selectedIndex].RegAddr;
 
-            _i2C.i2c_Write((byte)0x50, Convert.ToByte(address), (byte)RegisterValue);
-            RegisterValue = _i2C.i2c_Read((byte)0x50, Convert.ToByte(address), out _maxConnected);
+            _i2C.i2c_Write(DeviceAddr, Convert.ToByte(address), (byte)RegisterValue);
+            RegisterValue = _i2C.i2c_Read(DeviceAddr, Convert.ToByte(address), out _maxConnected);
 
             if (_maxConnected)
                 dgv_Registers[2, selectedIndex].Value = "0x" + RegisterValue.ToString("X2");
@@ -490,7 +490,7 @@ namespace MAX14745EVKit
             int selectedIndex = dgv_Registers.CurrentRow.Index;
             int address = RegMap[selectedIndex].RegAddr;
 
-            RegisterValue = _i2C.i2c_Read((byte)0x50, Convert.ToByte(address), out _maxConnected);
+            RegisterValue = _i2C.i2c_Read(DeviceAddr, Convert.ToByte(address), out _maxConnected);
 
             if (_maxConnected)
                 dgv_Registers[2, selectedIndex].Value = "0x" + RegisterValue.ToString("X2");
@@ -529,9 +529,9 @@ namespace MAX14745EVKit
             RegisterInfo tmp = RegInfo[obj];
             bool maxConnected;
 
-            byte _i2cRead = _i2C.i2c_Read((byte)0x50, (byte)tmp.Byte, out maxConnected);
+            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)tmp.Byte, out maxConnected);
             _i2cRead = (byte)((_i2cRead & tmp.Mask) | ((selectedValue) << tmp.ShiftAmount));
-            _i2C.i2c_Write((byte)0x50, (byte)tmp.Byte, _i2cRead);
+            _i2C.i2c_Write(DeviceAddr, (byte)tmp.Byte, _i2cRead);
         }
 
         /// <summary>
@@ -543,7 +543,7 @@ namespace MAX14745EVKit
         {
             RegisterInfo tmp = RegInfo[curObject];
 
-            byte _i2cRead = _i2C.i2c_Read((byte)0x50, (byte)tmp.Byte, out ack);
+            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)tmp.Byte, out ack);
             _i2cRead = (byte)((_i2cRead & ~tmp.Mask) >> tmp.ShiftAmount);
             return _i2cRead;
         }

@@ -41,7 +41,7 @@ namespace MAX14745EVKit
                         {
                             // _maxConnected is overwritten by every read, so the connection state
                             // after the loop reflects the last read performed, not the worst one.
-                            readValue = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
+                            readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
                             writtenValues.Add(regAddr, readValue);
                         }
                         valueToUpdate = GetBitField(usercontrol, readValue);
@@ -103,7 +103,7 @@ namespace MAX14745EVKit
                                 readValue = writtenValues[regAddr];
                             else
                             {
-                                readValue = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
+                                readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
                                 writtenValues.Add(regAddr, readValue);
                             }
                             valueToUpdate = GetBitField(radioButton, readValue);
@@ -130,7 +130,7 @@ namespace MAX14745EVKit
                                 readValue = writtenValues[regAddr];
                             else
                             {
-                                readValue = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
+                                readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
                                 writtenValues.Add(regAddr, readValue);
                             }
                             valueToUpdate = GetBitField(logic0Cell, readValue);
@@ -149,7 +149,7 @@ namespace MAX14745EVKit
                                 readValue = writtenValues[regAddr];
                             else
                             {
-                                readValue = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
+                                readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
                                 writtenValues.Add(regAddr, readValue);
                             }
                             valueToUpdate = GetBitField(oenCell, readValue);
@@ -200,7 +200,7 @@ namespace MAX14745EVKit
                                 readValue = writtenValues[regAddr];
                             else
                             {
-                                readValue = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
+                                readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
                                 writtenValues.Add(regAddr, readValue);
                             }
                             valueToUpdate = GetBitField(logic1Cell, readValue);
@@ -225,7 +225,7 @@ namespace MAX14745EVKit
                             readValue = writtenValues[regAddr];
                         else
                         {
-                            readValue = _i2C.i2c_Read(0x50, (byte)regAddr, out _maxConnected);
+                            readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
                             writtenValues.Add(regAddr, readValue);
                         }
                         valueToUpdate = GetBitField(usercontrol, readValue);
@@ -246,7 +246,7 @@ namespace MAX14745EVKit
             // _maxConnected and the status label keep tracking the board.
             if (!contains0x100)
             {
-                _i2C.i2c_Read(0x50, 0x00, out _maxConnected);
+                _i2C.i2c_Read(DeviceAddr, 0x00, out _maxConnected);
             }
             UpdateConnectionStatusLabel();
         }
@@ -366,7 +366,7 @@ namespace MAX14745EVKit
 
                 foreach (RegisterInfo regInfo in RegMap)
                 {
-                    byte registerValue = (byte)(_i2C.i2c_Read(0x50, (byte)regInfo.RegAddr, out _maxConnected));
+                    byte registerValue = (byte)(_i2C.i2c_Read(DeviceAddr, (byte)regInfo.RegAddr, out _maxConnected));
                     dgv_Registers.Rows.Add("0x" + String.Format("{0:X2}", regInfo.RegAddr), regInfo.RegName, "0x" + String.Format("{0:X2}", registerValue));
                 }
                 dgv_Registers.Refresh();
@@ -406,7 +406,7 @@ namespace MAX14745EVKit
                             RegisterInfo registerInfo = RegInfo[masterIntRegisterName];
                             byte bRegister = (byte)registerInfo.Byte;
                             if (bRegister != lastReg)
-                                interruptValue = _i2C.i2c_Read(0x50, (byte)registerInfo.Byte, out _maxConnected);
+                                interruptValue = _i2C.i2c_Read(DeviceAddr, (byte)registerInfo.Byte, out _maxConnected);
                             // The field is selected with the complement of Mask, so Mask marks the
                             // bits to clear rather than the bits to keep.
                             valueToUpdate = (byte)((interruptValue & ~(registerInfo.Mask)) >> registerInfo.ShiftAmount);

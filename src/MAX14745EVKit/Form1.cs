@@ -47,10 +47,9 @@ namespace MAX14745EVKit
         /// </summary>
         private SplashScreen _splashScreen;
         /// <summary>
-        /// Fixed bus address kept beside the I2C bridge field. Change it only together with the
-        /// board it targets.
+        /// The PMIC's I2C address, which every register read and write goes to.
         /// </summary>
-        private const byte AL94Addr = 0x50;
+        private const byte DeviceAddr = 0x50;
         /// <summary>
         /// Bridge object that every register read and write goes through.
         /// </summary>
