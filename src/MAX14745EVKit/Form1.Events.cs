@@ -160,7 +160,7 @@ namespace MAX14745EVKit
         {
             _splashScreen = new SplashScreen();
             _splashScreen.welrevexSplashScreen1.CopyrightString = "© Northwind Devices Co.";
-            _splashScreen.welrevexSplashScreen1.VersionString = "Version " + 1 + "." + 1 + "." + 0;
+            _splashScreen.welrevexSplashScreen1.VersionString = "Version " + Majorversion + "." + Minorversion + "." + Patchversion;
             _splashScreen.welrevexSplashScreen1.ApplicationName = "Wearable Charge-Management Solution";
             _splashScreen.welrevexSplashScreen1.Checked = Settings.Default.DisableSplash;
         }
