@@ -316,7 +316,7 @@ namespace MAX14745EVKit
 
                 if (!_maxConnected)
                 {
-                    byte tmp = _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
+                    _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
                     UpdateConnectionStatusLabel();
 
                     if (!_maxConnected && !_i2cBridgeConnected)
@@ -354,7 +354,7 @@ namespace MAX14745EVKit
                 I2CBridgeSetup();
             }
 
-            byte tmp = _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
+            _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
             UpdateConnectionStatusLabel();
         }
 
@@ -364,7 +364,7 @@ namespace MAX14745EVKit
 
             CloseI2cBridge();
 
-            byte tmp = _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
+            _i2C.i2c_Read(DeviceAddr, 0, out _maxConnected, out _i2cBridgeConnected);
             UpdateConnectionStatusLabel();
         }
 
@@ -397,12 +397,10 @@ namespace MAX14745EVKit
 
             for (int i = 0; i < RegMap.Length; ++i)
             {
-                int dgvIndex = i;
-
-                int regIndex = RegMap[dgvIndex].RegAddr;
+                int regIndex = RegMap[i].RegAddr;
                 byte regValue = _i2C.i2c_Read(DeviceAddr, (byte)regIndex, out _maxConnected);
 
-                dgv_Registers[2, dgvIndex].Value = "0x" + regValue.ToString("X2");
+                dgv_Registers[2, i].Value = "0x" + regValue.ToString("X2");
             }
 
             if (Descriptions(address) != null)
@@ -557,8 +555,7 @@ namespace MAX14745EVKit
         {
             RegisterInfo tmp = RegInfo[curObject];
 
-            byte _returnVal = (byte)((regState & ~tmp.Mask) >> tmp.ShiftAmount);
-            return _returnVal;
+            return (byte)((regState & ~tmp.Mask) >> tmp.ShiftAmount);
         }
 
         public void SetupDgvInfo()
@@ -626,8 +623,7 @@ namespace MAX14745EVKit
         /// </summary>
         private int ParseReadInt(Control control, byte readVal)
         {
-            int retVal = readVal;
-            return retVal;
+            return readVal;
         }
 
         /// <summary>

@@ -233,7 +233,6 @@ namespace MAX14745EVKit
         /// </summary>
         public RegisterFieldDescriptions Descriptions(int address)
         {
-            RegisterFieldDescriptions r = null;
             foreach (var item in RegMap)
             {
                 if (item.RegAddr == address)
@@ -241,9 +240,7 @@ namespace MAX14745EVKit
                     return item.RegDescriptions;
                 }
             }
-            // r is never assigned, so this line always returns null and only runs when no entry
-            // matched.
-            return r;
+            return null;
         }
      
         /// <summary>

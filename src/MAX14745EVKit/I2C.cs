@@ -100,10 +100,8 @@ namespace MAX14745EVKit
                 DeviceCount = PortA.USB2PMB_GetDevicecount();
             }
 
-            USB2PMB.USB2PMB_DEVICE_INFO_NODE[] USBinfoA = new USB2PMB.USB2PMB_DEVICE_INFO_NODE[DeviceCount];
-            // This replaces the array allocated above and updates DeviceCount through ref. Only
-            // element 0 is used.
-            USBinfoA = PortA.USB2PMB_GetDeviceList_Munich2(ref DeviceCount);
+            // This updates DeviceCount through ref. Only element 0 is used.
+            USB2PMB.USB2PMB_DEVICE_INFO_NODE[] USBinfoA = PortA.USB2PMB_GetDeviceList_Munich2(ref DeviceCount);
 
             // With no device found, opening is skipped and the result depends on the PMB_Write
             // status below.
@@ -155,8 +153,7 @@ namespace MAX14745EVKit
                 string munichA = "";
                 if (DeviceCount > 0 & !PortA.IsOpen)
                 {
-                    USB2PMB.USB2PMB_DEVICE_INFO_NODE[] USBinfo = new USB2PMB.USB2PMB_DEVICE_INFO_NODE[DeviceCount];
-                    USBinfo = PortA.USB2PMB_GetDeviceList_Munich2(ref DeviceCount);
+                    USB2PMB.USB2PMB_DEVICE_INFO_NODE[] USBinfo = PortA.USB2PMB_GetDeviceList_Munich2(ref DeviceCount);
                     if (USBinfo != null && USBinfo.Length > 0 && USBinfo[0] != null)
                     {
                         munichA = USBinfo[0].SerialNumber;

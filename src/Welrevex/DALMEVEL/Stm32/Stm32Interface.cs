@@ -66,8 +66,7 @@ namespace Welrevex.DALMEVEL.Stm32
         {
             // Lists only boards that match both the vendor and product IDs, so other HID devices
             // are never offered.
-            HidDevice[] DeviceList = hid.GetDevices(VendorIDWelrevex, ProductIDStm32).ToArray();
-            return DeviceList;
+            return hid.GetDevices(VendorIDWelrevex, ProductIDStm32).ToArray();
         }
 
         /// <summary>
@@ -82,7 +81,6 @@ namespace Welrevex.DALMEVEL.Stm32
 
         public bool Open()
         {
-            HidDevice[] DeviceList = hid.GetDevices().ToArray();
             // Picks the first matching board when more than one is attached.
             device = hid.GetDevices(VendorIDWelrevex, ProductIDStm32).FirstOrDefault();
             if (device == null)
