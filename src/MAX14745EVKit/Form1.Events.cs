@@ -653,7 +653,7 @@ namespace MAX14745EVKit
             if(obj is DataGridViewTextBoxCell)
             {
                 #region Charger
-                if(((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[0].Cells[2]))
+                if(obj == dgv_Charger.Rows[0].Cells[2])
                 {
                     switch(readVal)
                     {
@@ -675,7 +675,7 @@ namespace MAX14745EVKit
                             return "Charger fault condition.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[1].Cells[2]))
+                else if (obj == dgv_Charger.Rows[1].Cells[2])
                 {
                     switch(readVal)
                     {
@@ -685,7 +685,7 @@ namespace MAX14745EVKit
                             return "Charger running in thermal regulation mode. Charging current is being reduced.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[2].Cells[2]))
+                else if (obj == dgv_Charger.Rows[2].Cells[2])
                 {
                     switch(readVal)
                     {
@@ -695,7 +695,7 @@ namespace MAX14745EVKit
                             return "Charger and input current limiter is in thermal shutdown.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_Charger.Rows[3].Cells[2]))
+                else if (obj == dgv_Charger.Rows[3].Cells[2])
                 {
                     switch(readVal)
                     {
@@ -707,7 +707,7 @@ namespace MAX14745EVKit
                 }
                 #endregion
                 #region General
-                else if (((DataGridViewTextBoxCell)obj == dgv_General.Rows[0].Cells[2]))
+                else if (obj == dgv_General.Rows[0].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -729,7 +729,7 @@ namespace MAX14745EVKit
                             return "Detection disabled due to CHGIN not present.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_General.Rows[1].Cells[2]))
+                else if (obj == dgv_General.Rows[1].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -739,7 +739,7 @@ namespace MAX14745EVKit
                             return "CHGIN Input is present and valid.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_General.Rows[2].Cells[2]))
+                else if (obj == dgv_General.Rows[2].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -749,7 +749,7 @@ namespace MAX14745EVKit
                             return "CHGIN OVP is active.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_General.Rows[3].Cells[2]))
+                else if (obj == dgv_General.Rows[3].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -761,7 +761,7 @@ namespace MAX14745EVKit
                 }
                 #endregion
                 #region Buck
-                else if (((DataGridViewTextBoxCell)obj == dgv_Buck1.Rows[0].Cells[2]))
+                else if (obj == dgv_Buck1.Rows[0].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -771,7 +771,7 @@ namespace MAX14745EVKit
                             return "Buck1 in Thermal Off Mode.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_Buck2.Rows[0].Cells[2]))
+                else if (obj == dgv_Buck2.Rows[0].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -783,7 +783,7 @@ namespace MAX14745EVKit
                 }
                 #endregion
                 #region LDO
-                else if (((DataGridViewTextBoxCell)obj == dgv_LDO.Rows[0].Cells[2]))
+                else if (obj == dgv_LDO.Rows[0].Cells[2])
                 {
                     switch(readVal)
                     {
@@ -793,7 +793,7 @@ namespace MAX14745EVKit
                             return "LDO1 in Thermal Off Mode.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_LDO.Rows[1].Cells[2]))
+                else if (obj == dgv_LDO.Rows[1].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -803,7 +803,7 @@ namespace MAX14745EVKit
                             return "LDO2 in Thermal Off Mode.";
                     }
                 }
-                else if (((DataGridViewTextBoxCell)obj == dgv_LDO.Rows[2].Cells[2]))
+                else if (obj == dgv_LDO.Rows[2].Cells[2])
                 {
                     switch (readVal)
                     {
@@ -818,11 +818,11 @@ namespace MAX14745EVKit
 
             if(obj is Label)
             {
-                if (((Label)obj == labelGeneralHwID) || ((Label)obj == labelGeneralFwID))
+                if ((obj == labelGeneralHwID) || (obj == labelGeneralFwID))
                 {
                     return "0x" + readVal.ToString("X2");
                 }
-                else if((Label)obj == labelGeneralBootDelay)
+                else if(obj == labelGeneralBootDelay)
                 {
                     switch(readVal)
                     {
@@ -836,7 +836,7 @@ namespace MAX14745EVKit
                             return "420ms";
                     }
                 }
-                else if((Label)obj == labelGeneralILimStat)
+                else if(obj == labelGeneralILimStat)
                 {
                     switch (readVal)
                     {
@@ -850,7 +850,7 @@ namespace MAX14745EVKit
                             return "1A";
                     }
                 }
-                else if((Label)obj == labelGeneralMPC0State)
+                else if(obj == labelGeneralMPC0State)
                 {
                     switch (readVal)
                     {
@@ -861,7 +861,7 @@ namespace MAX14745EVKit
                     }
 
                 }
-                else if((Label)obj == labelGeneralMPC1State)
+                else if(obj == labelGeneralMPC1State)
                 {
                     switch (readVal)
                     {
@@ -872,7 +872,7 @@ namespace MAX14745EVKit
                     }
 
                 }
-                else if ((Label)obj == labelGeneralPFN1State)
+                else if (obj == labelGeneralPFN1State)
                 {
                     switch (readVal)
                     {
@@ -883,7 +883,7 @@ namespace MAX14745EVKit
                     }
 
                 }
-                else if ((Label)obj == labelGeneralPFN2State)
+                else if (obj == labelGeneralPFN2State)
                 {
                     switch (readVal)
                     {

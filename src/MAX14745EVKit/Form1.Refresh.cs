@@ -26,7 +26,7 @@ namespace MAX14745EVKit
             // holds read values, not written ones.
             Dictionary<Int32, byte> writtenValues = new Dictionary<int, byte>();
 
-            foreach (Control CurrentPage in ((TabControl)welrevexTabControl).SelectedTab.Controls)
+            foreach (Control CurrentPage in welrevexTabControl.SelectedTab.Controls)
             {
                 foreach (Control usercontrol in CurrentPage.Controls)
                 {
@@ -110,7 +110,7 @@ namespace MAX14745EVKit
                             _internalUpdate = true;
                             if (_maxConnected)
                             {
-                                (radioButton as RadioButton).Checked = ParseReadBool(radioButton, valueToUpdate);
+                                radioButton.Checked = ParseReadBool(radioButton, valueToUpdate);
                             }
                             _internalUpdate = false;
                         }
@@ -186,7 +186,7 @@ namespace MAX14745EVKit
             byte valueToUpdate;
             byte readValue;
             Dictionary<Int32, byte> writtenValues = new Dictionary<int, byte>();
-            foreach (Control CurrentPage in ((TabControl)welrevexTabControl).SelectedTab.Controls)
+            foreach (Control CurrentPage in welrevexTabControl.SelectedTab.Controls)
             {
                 foreach (DataGridView dgv in CurrentPage.Controls.OfType<DataGridView>())
                 {
@@ -366,7 +366,7 @@ namespace MAX14745EVKit
 
                 foreach (RegisterInfo regInfo in RegMap)
                 {
-                    byte registerValue = (byte)(_i2C.i2c_Read(DeviceAddr, (byte)regInfo.RegAddr, out _maxConnected));
+                    byte registerValue = _i2C.i2c_Read(DeviceAddr, (byte)regInfo.RegAddr, out _maxConnected);
                     dgv_Registers.Rows.Add("0x" + String.Format("{0:X2}", regInfo.RegAddr), regInfo.RegName, "0x" + String.Format("{0:X2}", registerValue));
                 }
                 dgv_Registers.Refresh();
@@ -394,7 +394,7 @@ namespace MAX14745EVKit
             int lastReg = -1;
             byte interruptValue = 0x00;
 
-            foreach (Control CurrentPage in ((TabControl)welrevexTabControl).SelectedTab.Controls)
+            foreach (Control CurrentPage in welrevexTabControl.SelectedTab.Controls)
             {
                 foreach (DataGridView dataGridView in CurrentPage.Controls.OfType<DataGridView>())
                 {

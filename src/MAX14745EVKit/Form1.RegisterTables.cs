@@ -254,102 +254,102 @@ namespace MAX14745EVKit
         public void SetupRegisterInfo()
         {
             // A whole-register field is given as top bit 7 with width 8, which covers bits 7..0.
-            RegInfo.Add(labelGeneralHwID,               new RegisterInfo(0x00, (byte)7, (byte)8));                                                                                  
-            RegInfo.Add(labelGeneralFwID,               new RegisterInfo(0x01, (byte)7, (byte)8));
-            RegInfo.Add(labelGeneralBootDelay,          new RegisterInfo(0x1B, (byte)2, (byte)2));
-            RegInfo.Add(welrevexCboGeneralSysMin,          new RegisterInfo(0x09, (byte)7, (byte)3));
-            RegInfo.Add(welrevexCboGeneralILimCntl,        new RegisterInfo(0x09, (byte)1, (byte)2));
+            RegInfo.Add(labelGeneralHwID,               new RegisterInfo(0x00, 7, 8));
+            RegInfo.Add(labelGeneralFwID,               new RegisterInfo(0x01, 7, 8));
+            RegInfo.Add(labelGeneralBootDelay,          new RegisterInfo(0x1B, 2, 2));
+            RegInfo.Add(welrevexCboGeneralSysMin,          new RegisterInfo(0x09, 7, 3));
+            RegInfo.Add(welrevexCboGeneralILimCntl,        new RegisterInfo(0x09, 1, 2));
             // ILim_T status occupies bits 7..5 of 0x1C, which is mask 0xE0. The MPC and PFN state
             // labels below use single bits 0 to 3 of the same register.
-            RegInfo.Add(labelGeneralILimStat,           new RegisterInfo(0x1C, (byte)7, (byte)3));
-            RegInfo.Add(labelGeneralMPC0State,          new RegisterInfo(0x1C, (byte)0, (byte)1));
-            RegInfo.Add(labelGeneralMPC1State,          new RegisterInfo(0x1C, (byte)1, (byte)1));
-            RegInfo.Add(labelGeneralPFN1State,          new RegisterInfo(0x1C, (byte)3, (byte)1));
-            RegInfo.Add(labelGeneralPFN2State,          new RegisterInfo(0x1C, (byte)2, (byte)1));
+            RegInfo.Add(labelGeneralILimStat,           new RegisterInfo(0x1C, 7, 3));
+            RegInfo.Add(labelGeneralMPC0State,          new RegisterInfo(0x1C, 0, 1));
+            RegInfo.Add(labelGeneralMPC1State,          new RegisterInfo(0x1C, 1, 1));
+            RegInfo.Add(labelGeneralPFN1State,          new RegisterInfo(0x1C, 3, 1));
+            RegInfo.Add(labelGeneralPFN2State,          new RegisterInfo(0x1C, 2, 1));
             // The three reset and power-off buttons all map to the whole PwrCmd register at 0x1F.
             // The table gives no different field for each button, so they differ only in the value
             // written, not in which bits they touch.
-            RegInfo.Add(welrevexBtnGeneralSoftReset,       new RegisterInfo(0x1F, (byte)7, (byte)8));
-            RegInfo.Add(welrevexBtnGeneralHardReset,       new RegisterInfo(0x1F, (byte)7, (byte)8));
-            RegInfo.Add(welrevexBtnGeneralPowerOff,        new RegisterInfo(0x1F, (byte)7, (byte)8));
-            RegInfo.Add(welrevexCboGeneralMONPinSource,    new RegisterInfo(0x1A, (byte)2, (byte)3));
-            RegInfo.Add(welrevexCboGeneralMONResRatio,     new RegisterInfo(0x1A, (byte)5, (byte)2));
+            RegInfo.Add(welrevexBtnGeneralSoftReset,       new RegisterInfo(0x1F, 7, 8));
+            RegInfo.Add(welrevexBtnGeneralHardReset,       new RegisterInfo(0x1F, 7, 8));
+            RegInfo.Add(welrevexBtnGeneralPowerOff,        new RegisterInfo(0x1F, 7, 8));
+            RegInfo.Add(welrevexCboGeneralMONPinSource,    new RegisterInfo(0x1A, 2, 3));
+            RegInfo.Add(welrevexCboGeneralMONResRatio,     new RegisterInfo(0x1A, 5, 2));
             // The LOW and HiZ radio buttons share the same one-bit field, bit 3 of 0x1A. Each
             // represents one of the two values of that bit, so their mappings must stay identical.
-            RegInfo.Add(welrevexRadioBtnMONOffMdLOW,       new RegisterInfo(0x1A, (byte)3, (byte)1));
-            RegInfo.Add(welrevexRadioBtnMONOffMdHiZ,       new RegisterInfo(0x1A, (byte)3, (byte)1));         
+            RegInfo.Add(welrevexRadioBtnMONOffMdLOW,       new RegisterInfo(0x1A, 3, 1));
+            RegInfo.Add(welrevexRadioBtnMONOffMdHiZ,       new RegisterInfo(0x1A, 3, 1));
             // The track bar and its button map to the same field so that both point at the same
             // bits of Buck1VSet. A 6-bit field gives codes 0 to 63. The pairs below follow the
             // same rule.
-            RegInfo.Add(welrevexTrackBarBuck1Voltage,      new RegisterInfo(0x0E, (byte)5, (byte)6));                                                                       
-            RegInfo.Add(welrevexBtnBuck1Voltage,           new RegisterInfo(0x0E, (byte)5, (byte)6));                                                                       
+            RegInfo.Add(welrevexTrackBarBuck1Voltage,      new RegisterInfo(0x0E, 5, 6));
+            RegInfo.Add(welrevexBtnBuck1Voltage,           new RegisterInfo(0x0E, 5, 6));
             // Buck1ISet is the low nibble of 0x11, at top bit 3 with width 4, which is mask 0x0F.
             // Buck2ISet shares the same register as the high nibble, at top bit 7 with width 4,
             // which is mask 0xF0. A write to one must preserve the other nibble.
-            RegInfo.Add(welrevexTrackBarBuck1Current,      new RegisterInfo(0x11, (byte)3, (byte)4));                                                                       
-            RegInfo.Add(welrevexBtnBuck1Current,           new RegisterInfo(0x11, (byte)3, (byte)4));                                                                       
+            RegInfo.Add(welrevexTrackBarBuck1Current,      new RegisterInfo(0x11, 3, 4));
+            RegInfo.Add(welrevexBtnBuck1Current,           new RegisterInfo(0x11, 3, 4));
             // The enable fields sit at bits 4..3 of the buck Cfg registers, (x, 4, 2). For the LDO
             // Cfg registers they sit at bits 2..1, (x, 2, 2). The two kinds are not
             // interchangeable.
-            RegInfo.Add(regulatorEnableBuck1,           new RegisterInfo(0x0D, (byte)4, (byte)2));                                                                       
+            RegInfo.Add(regulatorEnableBuck1,           new RegisterInfo(0x0D, 4, 2));
             // The enable and disable radio buttons share the single IAdptEnb bit. Register 0x1D
             // packs eight one-bit Buck1 and Buck2 flags, so each control here must keep to its own
             // bit.
-            RegInfo.Add(welrevexRadioBtnBuck1IAdptEn,      new RegisterInfo(0x1D, (byte)3, (byte)1));                                                                       
-            RegInfo.Add(welrevexRadioBtnBuck1IAdptDis,     new RegisterInfo(0x1D, (byte)3, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnBuck1FastStart,      new RegisterInfo(0x1D, (byte)2, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnBuck1ActDischarge,   new RegisterInfo(0x1D, (byte)1, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnBuck1FETScaling,     new RegisterInfo(0x1D, (byte)0, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnBuck1LowEMI,         new RegisterInfo(0x0E, (byte)7, (byte)1));                                                                       
-            RegInfo.Add(welrevexTrackBarBuck2Voltage,      new RegisterInfo(0x10, (byte)5, (byte)6));                                                                       
-            RegInfo.Add(welrevexBtnBuck2Voltage,           new RegisterInfo(0x10, (byte)5, (byte)6));                                                                       
-            RegInfo.Add(welrevexTrackBarBuck2Current,      new RegisterInfo(0x11, (byte)7, (byte)4));                                                                       
-            RegInfo.Add(welrevexBtnBuck2Current,           new RegisterInfo(0x11, (byte)7, (byte)4));                                                                       
-            RegInfo.Add(regulatorEnableBuck2,           new RegisterInfo(0x0F, (byte)4, (byte)2));                                                                       
-            RegInfo.Add(welrevexRadioBtnBuck2IAdptEn,      new RegisterInfo(0x1D, (byte)7, (byte)1));                                                                       
-            RegInfo.Add(welrevexRadioBtnBuck2IAdptDis,     new RegisterInfo(0x1D, (byte)7, (byte)1));
-            RegInfo.Add(welrevexTglBtnBuck2FastStart,      new RegisterInfo(0x1D, (byte)6, (byte)1));
-            RegInfo.Add(welrevexTglBtnBuck2ActDischarge,   new RegisterInfo(0x1D, (byte)5, (byte)1));
-            RegInfo.Add(welrevexTglBtnBuck2FETScaling,     new RegisterInfo(0x1D, (byte)4, (byte)1));
-            RegInfo.Add(welrevexTglBtnBuck2LowEMI,         new RegisterInfo(0x10, (byte)7, (byte)1));
-            RegInfo.Add(regulatorEnableLDO1,            new RegisterInfo(0x12, (byte)2, (byte)2));
+            RegInfo.Add(welrevexRadioBtnBuck1IAdptEn,      new RegisterInfo(0x1D, 3, 1));
+            RegInfo.Add(welrevexRadioBtnBuck1IAdptDis,     new RegisterInfo(0x1D, 3, 1));
+            RegInfo.Add(welrevexTglBtnBuck1FastStart,      new RegisterInfo(0x1D, 2, 1));
+            RegInfo.Add(welrevexTglBtnBuck1ActDischarge,   new RegisterInfo(0x1D, 1, 1));
+            RegInfo.Add(welrevexTglBtnBuck1FETScaling,     new RegisterInfo(0x1D, 0, 1));
+            RegInfo.Add(welrevexTglBtnBuck1LowEMI,         new RegisterInfo(0x0E, 7, 1));
+            RegInfo.Add(welrevexTrackBarBuck2Voltage,      new RegisterInfo(0x10, 5, 6));
+            RegInfo.Add(welrevexBtnBuck2Voltage,           new RegisterInfo(0x10, 5, 6));
+            RegInfo.Add(welrevexTrackBarBuck2Current,      new RegisterInfo(0x11, 7, 4));
+            RegInfo.Add(welrevexBtnBuck2Current,           new RegisterInfo(0x11, 7, 4));
+            RegInfo.Add(regulatorEnableBuck2,           new RegisterInfo(0x0F, 4, 2));
+            RegInfo.Add(welrevexRadioBtnBuck2IAdptEn,      new RegisterInfo(0x1D, 7, 1));
+            RegInfo.Add(welrevexRadioBtnBuck2IAdptDis,     new RegisterInfo(0x1D, 7, 1));
+            RegInfo.Add(welrevexTglBtnBuck2FastStart,      new RegisterInfo(0x1D, 6, 1));
+            RegInfo.Add(welrevexTglBtnBuck2ActDischarge,   new RegisterInfo(0x1D, 5, 1));
+            RegInfo.Add(welrevexTglBtnBuck2FETScaling,     new RegisterInfo(0x1D, 4, 1));
+            RegInfo.Add(welrevexTglBtnBuck2LowEMI,         new RegisterInfo(0x10, 7, 1));
+            RegInfo.Add(regulatorEnableLDO1,            new RegisterInfo(0x12, 2, 2));
             // LDO voltage fields are 5 bits wide, giving codes 0 to 31. They span bits 4..0, so
             // the top bit is 4.
-            RegInfo.Add(welrevexTrackBarLDO1Voltage,       new RegisterInfo(0x13, (byte)4, (byte)5));                                                                       
-            RegInfo.Add(welrevexBtnLDO1Voltage,            new RegisterInfo(0x13, (byte)4, (byte)5));                                                                       
-            RegInfo.Add(welrevexTglBtnLDO1LoadSwitch,      new RegisterInfo(0x12, (byte)0, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnLDO1ActDischarge,    new RegisterInfo(0x12, (byte)3, (byte)1));
-            RegInfo.Add(regulatorEnableLDO2,            new RegisterInfo(0x14, (byte)2, (byte)2));                                                                       
-            RegInfo.Add(welrevexTrackBarLDO2Voltage,       new RegisterInfo(0x15, (byte)4, (byte)5));                                                                       
-            RegInfo.Add(welrevexBtnLDO2Voltage,            new RegisterInfo(0x15, (byte)4, (byte)5));                                                                       
-            RegInfo.Add(welrevexTglBtnLDO2LoadSwitch,      new RegisterInfo(0x14, (byte)0, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnLDO2ActDischarge,    new RegisterInfo(0x14, (byte)3, (byte)1));
-            RegInfo.Add(regulatorEnableLDO3,            new RegisterInfo(0x16, (byte)2, (byte)2));                                                                       
-            RegInfo.Add(welrevexTrackBarLDO3Voltage,       new RegisterInfo(0x17, (byte)4, (byte)5));                                                                       
-            RegInfo.Add(welrevexBtnLDO3Voltage,            new RegisterInfo(0x17, (byte)4, (byte)5));                                                                       
-            RegInfo.Add(welrevexTglBtnLDO3LoadSwitch,      new RegisterInfo(0x16, (byte)0, (byte)1));                                                                       
-            RegInfo.Add(welrevexTglBtnLDO3ActDischarge,    new RegisterInfo(0x16, (byte)3, (byte)1));                         
-            RegInfo.Add(welrevexTglBtnChargerEnable,       new RegisterInfo(0x0A, (byte)0, (byte)1));
-            RegInfo.Add(welrevexTglBtnChargerAutoRestart,  new RegisterInfo(0x0C, (byte)6, (byte)1));
-            RegInfo.Add(welrevexTglBtnChargerAutoStop,     new RegisterInfo(0x0C, (byte)7, (byte)1));
+            RegInfo.Add(welrevexTrackBarLDO1Voltage,       new RegisterInfo(0x13, 4, 5));
+            RegInfo.Add(welrevexBtnLDO1Voltage,            new RegisterInfo(0x13, 4, 5));
+            RegInfo.Add(welrevexTglBtnLDO1LoadSwitch,      new RegisterInfo(0x12, 0, 1));
+            RegInfo.Add(welrevexTglBtnLDO1ActDischarge,    new RegisterInfo(0x12, 3, 1));
+            RegInfo.Add(regulatorEnableLDO2,            new RegisterInfo(0x14, 2, 2));
+            RegInfo.Add(welrevexTrackBarLDO2Voltage,       new RegisterInfo(0x15, 4, 5));
+            RegInfo.Add(welrevexBtnLDO2Voltage,            new RegisterInfo(0x15, 4, 5));
+            RegInfo.Add(welrevexTglBtnLDO2LoadSwitch,      new RegisterInfo(0x14, 0, 1));
+            RegInfo.Add(welrevexTglBtnLDO2ActDischarge,    new RegisterInfo(0x14, 3, 1));
+            RegInfo.Add(regulatorEnableLDO3,            new RegisterInfo(0x16, 2, 2));
+            RegInfo.Add(welrevexTrackBarLDO3Voltage,       new RegisterInfo(0x17, 4, 5));
+            RegInfo.Add(welrevexBtnLDO3Voltage,            new RegisterInfo(0x17, 4, 5));
+            RegInfo.Add(welrevexTglBtnLDO3LoadSwitch,      new RegisterInfo(0x16, 0, 1));
+            RegInfo.Add(welrevexTglBtnLDO3ActDischarge,    new RegisterInfo(0x16, 3, 1));
+            RegInfo.Add(welrevexTglBtnChargerEnable,       new RegisterInfo(0x0A, 0, 1));
+            RegInfo.Add(welrevexTglBtnChargerAutoRestart,  new RegisterInfo(0x0C, 6, 1));
+            RegInfo.Add(welrevexTglBtnChargerAutoStop,     new RegisterInfo(0x0C, 7, 1));
             // BatReg, with top bit 4 and width 4, and BatReChg, with top bit 6 and width 2, share
             // register 0x0A with ChgEn at bit 0. Together they cover bits 6..0.
-            RegInfo.Add(welrevexCboChargerBatReg,          new RegisterInfo(0x0A, (byte)4, (byte)4));
-            RegInfo.Add(welrevexCboChargerBatReChg,        new RegisterInfo(0x0A, (byte)6, (byte)2));
-            RegInfo.Add(welrevexCboChargerVPChg,           new RegisterInfo(0x0B, (byte)6, (byte)3));
-            RegInfo.Add(welrevexCboChargerIPChg,           new RegisterInfo(0x0B, (byte)3, (byte)2));
-            RegInfo.Add(welrevexCboChargerChgDone,         new RegisterInfo(0x0B, (byte)1, (byte)2));
-            RegInfo.Add(welrevexCboChargerMtChgTimer,      new RegisterInfo(0x0C, (byte)5, (byte)2));
-            RegInfo.Add(welrevexCboChargerFChgTimer,       new RegisterInfo(0x0C, (byte)3, (byte)2));
-            RegInfo.Add(welrevexCboChargerPChgTimer,       new RegisterInfo(0x0C, (byte)1, (byte)2));
+            RegInfo.Add(welrevexCboChargerBatReg,          new RegisterInfo(0x0A, 4, 4));
+            RegInfo.Add(welrevexCboChargerBatReChg,        new RegisterInfo(0x0A, 6, 2));
+            RegInfo.Add(welrevexCboChargerVPChg,           new RegisterInfo(0x0B, 6, 3));
+            RegInfo.Add(welrevexCboChargerIPChg,           new RegisterInfo(0x0B, 3, 2));
+            RegInfo.Add(welrevexCboChargerChgDone,         new RegisterInfo(0x0B, 1, 2));
+            RegInfo.Add(welrevexCboChargerMtChgTimer,      new RegisterInfo(0x0C, 5, 2));
+            RegInfo.Add(welrevexCboChargerFChgTimer,       new RegisterInfo(0x0C, 3, 2));
+            RegInfo.Add(welrevexCboChargerPChgTimer,       new RegisterInfo(0x0C, 1, 2));
             // ThermEn is bits 1..0 of 0x18. T1T2IFchg is bits 7..5 and T2T3IFchg is bits 4..2, so
             // the three fields fill the byte without overlap.
-            RegInfo.Add(welrevexCboChargerThermJEITAMd,    new RegisterInfo(0x18, (byte)1, (byte)2));
-            RegInfo.Add(welrevexCboChargerT1T2IFchg,       new RegisterInfo(0x18, (byte)7, (byte)3));
-            RegInfo.Add(welrevexCboChargerT2T3IFchg,       new RegisterInfo(0x18, (byte)4, (byte)3));
+            RegInfo.Add(welrevexCboChargerThermJEITAMd,    new RegisterInfo(0x18, 1, 2));
+            RegInfo.Add(welrevexCboChargerT1T2IFchg,       new RegisterInfo(0x18, 7, 3));
+            RegInfo.Add(welrevexCboChargerT2T3IFchg,       new RegisterInfo(0x18, 4, 3));
             // The T3-T4 current setting lives in the next register, 0x19, at bits 2..0, rather
             // than in 0x18.
-            RegInfo.Add(welrevexCboChargerT3T4IFchg,       new RegisterInfo(0x19, (byte)2, (byte)3));
+            RegInfo.Add(welrevexCboChargerT3T4IFchg,       new RegisterInfo(0x19, 2, 3));
         }
     }
 }
