@@ -129,7 +129,7 @@ public partial class Form1 : System.Windows.Forms.Form
             this.welrevexTglBtnLDO2LoadSwitch.Font = new System.Drawing.Font("Arial", 11F);
             this.welrevexTglBtnLDO2LoadSwitch.Location = new System.Drawing.Point(19, 274);
             this.welrevexTglBtnLDO2LoadSwitch.Name = "welrevexTglBtnLDO2LoadSwitch";
-            this.welrevexTglBtnLDO2LoadSwitch.Size = new System.Drawing.Size(WM_NCLBUTTONDWN, 20);
+            this.welrevexTglBtnLDO2LoadSwitch.Size = new System.Drawing.Size(161, 20);
             this.welrevexTglBtnLDO2LoadSwitch.TabIndex = 64;
             this.welrevexTglBtnLDO2LoadSwitch.Text = "Load Switch Mode";
             this.welrevexTglBtnLDO2LoadSwitch.UseVisualStyleBackColor = true;
@@ -238,7 +238,7 @@ public partial class Form1 : System.Windows.Forms.Form
             this.welrevexTglBtnLDO1LoadSwitch.Font = new System.Drawing.Font("Arial", 11F);
             this.welrevexTglBtnLDO1LoadSwitch.Location = new System.Drawing.Point(19, 274);
             this.welrevexTglBtnLDO1LoadSwitch.Name = "welrevexTglBtnLDO1LoadSwitch";
-            this.welrevexTglBtnLDO1LoadSwitch.Size = new System.Drawing.Size(WM_NCLBUTTONDWN, 20);
+            this.welrevexTglBtnLDO1LoadSwitch.Size = new System.Drawing.Size(161, 20);
             this.welrevexTglBtnLDO1LoadSwitch.TabIndex = 59;
             this.welrevexTglBtnLDO1LoadSwitch.Text = "Load Switch Mode";
             this.welrevexTglBtnLDO1LoadSwitch.UseVisualStyleBackColor = true;
@@ -347,7 +347,7 @@ public partial class Form1 : System.Windows.Forms.Form
             this.welrevexTglBtnLDO3LoadSwitch.Font = new System.Drawing.Font("Arial", 11F);
             this.welrevexTglBtnLDO3LoadSwitch.Location = new System.Drawing.Point(19, 274);
             this.welrevexTglBtnLDO3LoadSwitch.Name = "welrevexTglBtnLDO3LoadSwitch";
-            this.welrevexTglBtnLDO3LoadSwitch.Size = new System.Drawing.Size(WM_NCLBUTTONDWN, 20);
+            this.welrevexTglBtnLDO3LoadSwitch.Size = new System.Drawing.Size(161, 20);
             this.welrevexTglBtnLDO3LoadSwitch.TabIndex = 68;
             this.welrevexTglBtnLDO3LoadSwitch.Text = "Load Switch Mode";
             this.welrevexTglBtnLDO3LoadSwitch.UseVisualStyleBackColor = true;

@@ -469,7 +469,7 @@ namespace MAX14745EVKit
         /// </summary>
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            if (m.Msg == WM_NCLBUTTONDWN)
+            if (m.Msg == WM_NCLBUTTONDOWN)
             {
                 formMoving = true;
             }

@@ -94,7 +94,7 @@ namespace MAX14745EVKit
         /// Win32 message id for a left-button press in the non-client area, such as the title bar.
         /// It marks the start of a move or resize.
         /// </summary>
-        private const int WM_NCLBUTTONDWN = 0xA1;
+        private const int WM_NCLBUTTONDOWN = 0xA1;
         /// <summary>
         /// Win32 message id sent once when a move or resize loop ends. Together with the press
         /// message above it brackets a drag of the window.
