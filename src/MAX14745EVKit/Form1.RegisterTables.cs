@@ -131,15 +131,13 @@ namespace MAX14745EVKit
             Descriptions(0x0F).Add("Bit [7:5]", "Buck2Seq", "Buck2 Enable Configuration (Read-only) (See datasheet). ");
             Descriptions(0x0F).Add("Bit [4:3]", "Buck2En", "Buck2 Enable Configuration 00 = Disabled. 01 = Enabled. 10 = Enabled by MPC0. 11 = Enabled by MPC1 ");
 
-            // 0x010 and 0x011 are the same values as 0x10 and 0x11. The extra leading zero does
-            // not change the address.
-            Descriptions(0x010).Add("Bit [7]", "Buck2LowEMI", "Buck1 BLX Rising/Falling Slopes Setting. 1 = Reduce the rising/falling slopes on BLX by a factor of three. ");
-            Descriptions(0x010).Add("Bit [5:0]", "Buck2VSet", "Buck2 Output Voltage Setting (0.8V to 3.95V in 50mV steps). ");
+            Descriptions(0x10).Add("Bit [7]", "Buck2LowEMI", "Buck1 BLX Rising/Falling Slopes Setting. 1 = Reduce the rising/falling slopes on BLX by a factor of three. ");
+            Descriptions(0x10).Add("Bit [5:0]", "Buck2VSet", "Buck2 Output Voltage Setting (0.8V to 3.95V in 50mV steps). ");
 
             // Worked range: with 25 mA steps, code 0010 is 50 mA and code 1111, which is 15, gives
             // 15 × 25 = 375 mA. So the current is code × 25 mA, and codes 0 and 1 are reserved.
-            Descriptions(0x011).Add("Bit [7:4]", "Buck2ISet", "Buck2 Inductor Peak current setting. 25mA step. 0000 = Reserved. 0001 = Reserved. 0010 = 50mA...1111 = 375mA ");
-            Descriptions(0x011).Add("Bit [3:0]", "Buck1ISet", "Buck1 Inductor Peak current setting. 25mA step. 0000 = Reserved. 0001 = Reserved. 0010 = 50mA...1111 = 375mA ");
+            Descriptions(0x11).Add("Bit [7:4]", "Buck2ISet", "Buck2 Inductor Peak current setting. 25mA step. 0000 = Reserved. 0001 = Reserved. 0010 = 50mA...1111 = 375mA ");
+            Descriptions(0x11).Add("Bit [3:0]", "Buck1ISet", "Buck1 Inductor Peak current setting. 25mA step. 0000 = Reserved. 0001 = Reserved. 0010 = 50mA...1111 = 375mA ");
 
             Descriptions(0x12).Add("Bit [7:5]", "LDO1Seq", "LDO1 Enable Configuration (Read-only) (See datasheet).");
             Descriptions(0x12).Add("Bit [3]", "LDO1ActDSC", "LDO1 Active Discharge Control. 1 = LDO1 output will be actively discharged when its Enable goes low (See datasheet).");
