@@ -397,8 +397,8 @@ namespace MAX14745EVKit
 
             for (int i = 0; i < RegMap.Length; ++i)
             {
-                int regIndex = RegMap[i].RegAddr;
-                byte regValue = _i2C.i2c_Read(DeviceAddr, (byte)regIndex, out _maxConnected);
+                int regAddr = RegMap[i].RegAddr;
+                byte regValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
 
                 dgv_Registers[2, i].Value = "0x" + regValue.ToString("X2");
             }
@@ -460,14 +460,14 @@ namespace MAX14745EVKit
         private void lblBit_Click(object sender, EventArgs e)
         {
             Label lbl = (Label)sender;
-            string[] tmp = Regex.Split(lbl.Name, @"\D+");
+            string[] numbers = Regex.Split(lbl.Name, @"\D+");
 
             if (lbl.Font.Bold)
                 lbl.Font = RegularFont;
             else
                 lbl.Font = BoldFont;
 
-            foreach (string value in tmp)
+            foreach (string value in numbers)
             {
                 if (value != string.Empty)
                 {
@@ -498,14 +498,14 @@ namespace MAX14745EVKit
 
         private void toggleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem tmp = (ToolStripMenuItem)sender;
-            tmp.Checked = !tmp.Checked;
+            ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
+            menuItem.Checked = !menuItem.Checked;
 
-            if (tmp == useMunichToolStripMenuItem)
+            if (menuItem == useMunichToolStripMenuItem)
             {
                 CloseI2cBridge();
 
-                UsePico = !tmp.Checked;
+                UsePico = !menuItem.Checked;
                 if (UsePico)
                     _i2C = new I2C();
                 else
@@ -524,12 +524,12 @@ namespace MAX14745EVKit
         /// <param name="selectedValue">Value to write</param>
         private void RegisterSet(object obj, byte selectedValue)
         {
-            RegisterInfo tmp = RegInfo[obj];
+            RegisterInfo registerInfo = RegInfo[obj];
             bool maxConnected;
 
-            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)tmp.Byte, out maxConnected);
-            _i2cRead = (byte)((_i2cRead & tmp.Mask) | ((selectedValue) << tmp.ShiftAmount));
-            _i2C.i2c_Write(DeviceAddr, (byte)tmp.Byte, _i2cRead);
+            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)registerInfo.Byte, out maxConnected);
+            _i2cRead = (byte)((_i2cRead & registerInfo.Mask) | ((selectedValue) << registerInfo.ShiftAmount));
+            _i2C.i2c_Write(DeviceAddr, (byte)registerInfo.Byte, _i2cRead);
         }
 
         /// <summary>
@@ -539,10 +539,10 @@ namespace MAX14745EVKit
         /// <param name="ack">Whether the device acknowledged the read</param>
         private byte RegisterGet(object curObject, out bool ack)
         {
-            RegisterInfo tmp = RegInfo[curObject];
+            RegisterInfo registerInfo = RegInfo[curObject];
 
-            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)tmp.Byte, out ack);
-            _i2cRead = (byte)((_i2cRead & ~tmp.Mask) >> tmp.ShiftAmount);
+            byte _i2cRead = _i2C.i2c_Read(DeviceAddr, (byte)registerInfo.Byte, out ack);
+            _i2cRead = (byte)((_i2cRead & ~registerInfo.Mask) >> registerInfo.ShiftAmount);
             return _i2cRead;
         }
 
@@ -553,9 +553,9 @@ namespace MAX14745EVKit
         /// <param name="regState">Read register</param>
         private byte GetBitField(object curObject, byte regState)
         {
-            RegisterInfo tmp = RegInfo[curObject];
+            RegisterInfo registerInfo = RegInfo[curObject];
 
-            return (byte)((regState & ~tmp.Mask) >> tmp.ShiftAmount);
+            return (byte)((regState & ~registerInfo.Mask) >> registerInfo.ShiftAmount);
         }
 
         public void SetupDgvInfo()

@@ -22,27 +22,26 @@ namespace MAX14745EVKit
 
             byte valueToUpdate;
             byte readValue;
-            // Cache of bytes read during this pass, keyed by register address. Despite the name it
-            // holds read values, not written ones.
-            Dictionary<Int32, byte> writtenValues = new Dictionary<int, byte>();
+            // Cache of bytes read during this pass, keyed by register address.
+            Dictionary<Int32, byte> readCache = new Dictionary<int, byte>();
 
-            foreach (Control CurrentPage in welrevexTabControl.SelectedTab.Controls)
+            foreach (Control container in welrevexTabControl.SelectedTab.Controls)
             {
-                foreach (Control usercontrol in CurrentPage.Controls)
+                foreach (Control usercontrol in container.Controls)
                 {
                     // Only controls registered in RegInfo are bound to a register field; any other
                     // control on the page is skipped.
                     if (RegInfo.ContainsKey(usercontrol))
                     {
                         int regAddr = RegInfo[usercontrol].Byte;
-                        if (writtenValues.ContainsKey(regAddr))
-                            readValue = writtenValues[regAddr];
+                        if (readCache.ContainsKey(regAddr))
+                            readValue = readCache[regAddr];
                         else
                         {
                             // _maxConnected is overwritten by every read, so the connection state
                             // after the loop reflects the last read performed, not the worst one.
                             readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
-                            writtenValues.Add(regAddr, readValue);
+                            readCache.Add(regAddr, readValue);
                         }
                         valueToUpdate = GetBitField(usercontrol, readValue);
                         // _internalUpdate is raised while a control is set from hardware so its
@@ -92,19 +91,19 @@ namespace MAX14745EVKit
                 }
                 // Radio buttons inside panels are one level deeper than the page's direct
                 // children, so the loop above never reaches them and they are walked separately.
-                foreach (Panel panel in CurrentPage.Controls.OfType<Panel>())
+                foreach (Panel panel in container.Controls.OfType<Panel>())
                 {
                     foreach (WelrevexRadioButton radioButton in panel.Controls.OfType<WelrevexRadioButton>())
                     {
                         if (RegInfo.ContainsKey(radioButton))
                         {
                             int regAddr = RegInfo[radioButton].Byte;
-                            if (writtenValues.ContainsKey(regAddr))
-                                readValue = writtenValues[regAddr];
+                            if (readCache.ContainsKey(regAddr))
+                                readValue = readCache[regAddr];
                             else
                             {
                                 readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
-                                writtenValues.Add(regAddr, readValue);
+                                readCache.Add(regAddr, readValue);
                             }
                             valueToUpdate = GetBitField(radioButton, readValue);
                             _internalUpdate = true;
@@ -118,48 +117,48 @@ namespace MAX14745EVKit
                 }
                 // Grid rows carry two bound cells: column 2 shows a field as text and column 1
                 // holds a checkbox bound to another field.
-                foreach (DataGridView dgv in CurrentPage.Controls.OfType<DataGridView>())
+                foreach (DataGridView dgv in container.Controls.OfType<DataGridView>())
                 {
                     for (int row = 0; row < dgv.RowCount; row++)
                     {
-                        DataGridViewCell logic0Cell = dgv[2, row];
-                        if (RegInfo.ContainsKey(logic0Cell))
+                        DataGridViewCell statusCell = dgv[2, row];
+                        if (RegInfo.ContainsKey(statusCell))
                         {
-                            int regAddr = RegInfo[logic0Cell].Byte;
-                            if (writtenValues.ContainsKey(regAddr))
-                                readValue = writtenValues[regAddr];
+                            int regAddr = RegInfo[statusCell].Byte;
+                            if (readCache.ContainsKey(regAddr))
+                                readValue = readCache[regAddr];
                             else
                             {
                                 readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
-                                writtenValues.Add(regAddr, readValue);
+                                readCache.Add(regAddr, readValue);
                             }
-                            valueToUpdate = GetBitField(logic0Cell, readValue);
+                            valueToUpdate = GetBitField(statusCell, readValue);
                             _internalUpdate = true;
                             if (_maxConnected)
                             {
-                                logic0Cell.Value = ParseReadString(logic0Cell, valueToUpdate);
+                                statusCell.Value = ParseReadString(statusCell, valueToUpdate);
                             }
                             _internalUpdate = false;
                         }
-                        DataGridViewCell oenCell = dgv[1, row];
-                        if (RegInfo.ContainsKey(oenCell))
+                        DataGridViewCell maskCell = dgv[1, row];
+                        if (RegInfo.ContainsKey(maskCell))
                         {
-                            int regAddr = RegInfo[oenCell].Byte;
-                            if (writtenValues.ContainsKey(regAddr))
-                                readValue = writtenValues[regAddr];
+                            int regAddr = RegInfo[maskCell].Byte;
+                            if (readCache.ContainsKey(regAddr))
+                                readValue = readCache[regAddr];
                             else
                             {
                                 readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
-                                writtenValues.Add(regAddr, readValue);
+                                readCache.Add(regAddr, readValue);
                             }
-                            valueToUpdate = GetBitField(oenCell, readValue);
+                            valueToUpdate = GetBitField(maskCell, readValue);
                             _internalUpdate = true;
                             if (_maxConnected)
                             {
                                 // The checkbox shows the inverse of the bit: a set bit leaves the
                                 // box unchecked. dgv_CellValueChanged inverts it again on write,
                                 // so both directions must stay in step.
-                                oenCell.Value = !ParseReadBool(oenCell, valueToUpdate);
+                                maskCell.Value = !ParseReadBool(maskCell, valueToUpdate);
                             }
                             _internalUpdate = false;
                         }
@@ -182,51 +181,51 @@ namespace MAX14745EVKit
             {
                 return;
             }
-            bool contains0x100 = false;
+            bool statusRead = false;
             byte valueToUpdate;
             byte readValue;
-            Dictionary<Int32, byte> writtenValues = new Dictionary<int, byte>();
-            foreach (Control CurrentPage in welrevexTabControl.SelectedTab.Controls)
+            Dictionary<Int32, byte> readCache = new Dictionary<int, byte>();
+            foreach (Control container in welrevexTabControl.SelectedTab.Controls)
             {
-                foreach (DataGridView dgv in CurrentPage.Controls.OfType<DataGridView>())
+                foreach (DataGridView dgv in container.Controls.OfType<DataGridView>())
                 {
                     for (int row = 0; row < dgv.RowCount; row++)
                     {
-                        DataGridViewCell logic1Cell = dgv[2, row];
-                        if (RegInfo.ContainsKey(logic1Cell))
+                        DataGridViewCell statusCell = dgv[2, row];
+                        if (RegInfo.ContainsKey(statusCell))
                         {
-                            int regAddr = RegInfo[logic1Cell].Byte;
-                            if (writtenValues.ContainsKey(regAddr))
-                                readValue = writtenValues[regAddr];
+                            int regAddr = RegInfo[statusCell].Byte;
+                            if (readCache.ContainsKey(regAddr))
+                                readValue = readCache[regAddr];
                             else
                             {
                                 readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
-                                writtenValues.Add(regAddr, readValue);
+                                readCache.Add(regAddr, readValue);
                             }
-                            valueToUpdate = GetBitField(logic1Cell, readValue);
+                            valueToUpdate = GetBitField(statusCell, readValue);
                             // Records that at least one register was read this pass, which serves
                             // as the connection check.
-                            contains0x100 = true;
+                            statusRead = true;
                             _internalUpdate = true;
                             if (_maxConnected)
                             {
-                                logic1Cell.Value = ParseReadString(logic1Cell, valueToUpdate);
+                                statusCell.Value = ParseReadString(statusCell, valueToUpdate);
                             }
                             _internalUpdate = false;
                         }
                     }
                 }
-                foreach (Control usercontrol in CurrentPage.Controls.OfType<Label>())
+                foreach (Control usercontrol in container.Controls.OfType<Label>())
                 {
                     if (RegInfo.ContainsKey(usercontrol))
                     {
                         int regAddr = RegInfo[usercontrol].Byte;
-                        if (writtenValues.ContainsKey(regAddr))
-                            readValue = writtenValues[regAddr];
+                        if (readCache.ContainsKey(regAddr))
+                            readValue = readCache[regAddr];
                         else
                         {
                             readValue = _i2C.i2c_Read(DeviceAddr, (byte)regAddr, out _maxConnected);
-                            writtenValues.Add(regAddr, readValue);
+                            readCache.Add(regAddr, readValue);
                         }
                         valueToUpdate = GetBitField(usercontrol, readValue);
                         _internalUpdate = true;
@@ -244,7 +243,7 @@ namespace MAX14745EVKit
 
             // If the page had no bound grid cells, a dummy read of address 0x00 is still made so
             // _maxConnected and the status label keep tracking the board.
-            if (!contains0x100)
+            if (!statusRead)
             {
                 _i2C.i2c_Read(DeviceAddr, 0x00, out _maxConnected);
             }
@@ -298,19 +297,19 @@ namespace MAX14745EVKit
                 // "4" plus empty strings, which are skipped.
                 string[] tokens = Regex.Split(rfDes.field, @"\D+");
                 String name;
-                int value = -1, value2 = -1, value3 = -1;
+                int leadingNumber = -1, highBit = -1, lowBit = -1;
                 // Fields containing "APData" hold a leading number before the bit range, so the
-                // first number goes to value and the next two are the high and low bits.
+                // first number goes to leadingNumber and the next two to highBit and lowBit.
                 if (rfDes.field.Contains("APData"))
                 {
                     foreach (string token in tokens)
                         if (token != String.Empty)
-                            if (value == -1)
-                                value = int.Parse(token);
-                            else if (value2 == -1)
-                                value2 = int.Parse(token);
-                            else if (value3 == -1)
-                                value3 = int.Parse(token);
+                            if (leadingNumber == -1)
+                                leadingNumber = int.Parse(token);
+                            else if (highBit == -1)
+                                highBit = int.Parse(token);
+                            else if (lowBit == -1)
+                                lowBit = int.Parse(token);
                 }
                 else
                 {
@@ -318,27 +317,27 @@ namespace MAX14745EVKit
                     // overwrites the low bit, so the last one wins.
                     foreach (string token in tokens)
                         if (token != String.Empty)
-                            if (value2 == -1)
-                                value2 = int.Parse(token);
+                            if (highBit == -1)
+                                highBit = int.Parse(token);
                             else
-                                value3 = int.Parse(token);
+                                lowBit = int.Parse(token);
                 }
 
                 // A single number names one bit; a range gives each bit the field name, minus its
                 // "[h:l]" suffix, indexed from the low end. For "X[6:4]", bit 6 becomes "X[2]" and
                 // bit 4 becomes "X[0]".
-                if (value3 == -1)
+                if (lowBit == -1)
                 {
-                    // A field with no digits leaves value2 at -1, and this index then throws;
+                    // A field with no digits leaves highBit at -1, and this index then throws;
                     // every field is expected to carry a bit number from 0 to 7.
-                    bitLabels[value2].Text = rfDes.name;
+                    bitLabels[highBit].Text = rfDes.name;
                 }
                 else
                 {
                     name = Regex.Replace(rfDes.name, @"\[\d+:\d+\]", string.Empty);
-                    for (int i = value2; i >= value3; i--)
+                    for (int i = highBit; i >= lowBit; i--)
                     {
-                        bitLabels[i].Text = name + "[" + (i - value3) + "]";
+                        bitLabels[i].Text = name + "[" + (i - lowBit) + "]";
                     }
                 }
 
@@ -394,16 +393,16 @@ namespace MAX14745EVKit
             int lastReg = -1;
             byte interruptValue = 0x00;
 
-            foreach (Control CurrentPage in welrevexTabControl.SelectedTab.Controls)
+            foreach (Control container in welrevexTabControl.SelectedTab.Controls)
             {
-                foreach (DataGridView dataGridView in CurrentPage.Controls.OfType<DataGridView>())
+                foreach (DataGridView dataGridView in container.Controls.OfType<DataGridView>())
                 {
                     for (int row = 0; row < dataGridView.RowCount; row++)
                     {
-                        DataGridViewCell masterIntRegisterName = dataGridView[0, row];
-                        if (RegInfo.ContainsKey(masterIntRegisterName))
+                        DataGridViewCell interruptNameCell = dataGridView[0, row];
+                        if (RegInfo.ContainsKey(interruptNameCell))
                         {
-                            RegisterInfo registerInfo = RegInfo[masterIntRegisterName];
+                            RegisterInfo registerInfo = RegInfo[interruptNameCell];
                             byte bRegister = (byte)registerInfo.Byte;
                             if (bRegister != lastReg)
                                 interruptValue = _i2C.i2c_Read(DeviceAddr, (byte)registerInfo.Byte, out _maxConnected);
@@ -413,7 +412,7 @@ namespace MAX14745EVKit
                             lastReg = bRegister;
                             _internalUpdate = true;
                             if (_maxConnected)
-                                masterIntRegisterName.Style.Font = valueToUpdate == 0 ? InterruptRegularFont : InterruptBoldFont;
+                                interruptNameCell.Style.Font = valueToUpdate == 0 ? InterruptRegularFont : InterruptBoldFont;
                             _internalUpdate = false;
                         }
                     }
@@ -489,11 +488,11 @@ namespace MAX14745EVKit
             int index = 0x100;
             int registerAddress = FindFieldRegisterAddress(searchString);
 
-            foreach (DataGridViewRow rows in dgv_Registers.Rows)
+            foreach (DataGridViewRow row in dgv_Registers.Rows)
             {
-                if (Convert.ToInt32((string)rows.Cells[0].Value, 16) == registerAddress)
+                if (Convert.ToInt32((string)row.Cells[0].Value, 16) == registerAddress)
                 {
-                    index = rows.Index;
+                    index = row.Index;
                 }
             }
             return index;
